@@ -179,8 +179,14 @@ namespace com.mivolix.barcode.decoder.driver
 		/// <returns>returns status</returns>
 		public ErrorCode ScnBdClose()
 		{
-			// The handle field keeps its value after closing, so IsValid still reports true.
-			return this.updateLastError(LibWrapper.EpScnBdClose(m_iHandle));
+			// A successful close sets the handle back to zero, so IsValid reports false and the
+			// object can be opened again.
+			ErrorCode res = this.updateLastError(LibWrapper.EpScnBdClose(m_iHandle));
+			if (res == ErrorCode.SUCCESS)
+			{
+				m_iHandle = 0;
+			}
+			return res;
 		}
 
 
@@ -309,9 +315,10 @@ namespace com.mivolix.barcode.decoder.driver
 
 			ErrorCode res = LibWrapper.EpScnBdGetImageF(m_iHandle, dwTransactionNumber, out lpbScanData, out lpdwScanSize);
 			// The status is recorded, but the copy below runs whatever the result was.
-			m_LastError = this.updateLastError(res);
+			this.updateLastError(res);
 
-			// A size of zero gives an empty array, which Bitmap rejects, so Image ends up null.
+			// A size of zero gives an empty array, which Image.FromStream rejects, so Image ends up
+			// null.
 			imgFiByte = new byte[lpdwScanSize];
 			System.Runtime.InteropServices.Marshal.Copy(lpbScanData, imgFiByte, 0, (int)lpdwScanSize);
 			try
@@ -319,7 +326,7 @@ namespace com.mivolix.barcode.decoder.driver
 				// Bitmap requires its stream to remain open for the life of the image, so the
 				// MemoryStream is deliberately not disposed.
 				MemoryStream ms = new MemoryStream(imgFiByte);
-				Image = new Bitmap(ms);
+				Image = (Bitmap)System.Drawing.Image.FromStream(ms);
 			}
 			catch(Exception)
 			{
@@ -333,7 +340,7 @@ namespace com.mivolix.barcode.decoder.driver
 			// managed memory.
 			System.Runtime.InteropServices.Marshal.FreeHGlobal(lpbScanData);
 
-			return m_LastError;
+			return res;
 		}
 
 		/// <summary>
@@ -349,7 +356,7 @@ namespace com.mivolix.barcode.decoder.driver
 			byte[]      imgFiByte = null;
 
 			ErrorCode res = LibWrapper.EpScnBdGetImageB(m_iHandle, dwTransactionNumber, out lpbScanData, out lpdwScanSize);
-			m_LastError = this.updateLastError(res);
+			this.updateLastError(res);
 
 			// Same size and copy rules as the front image: zero bytes yields a null Image.
 			imgFiByte = new byte[lpdwScanSize];
@@ -357,7 +364,7 @@ namespace com.mivolix.barcode.decoder.driver
 			try
 			{
 				MemoryStream ms = new MemoryStream(imgFiByte);
-				Image = new Bitmap(ms);
+				Image = (Bitmap)System.Drawing.Image.FromStream(ms);
 			}
 			catch(Exception)
 			{
@@ -368,7 +375,7 @@ namespace com.mivolix.barcode.decoder.driver
 			// copy.
 			System.Runtime.InteropServices.Marshal.FreeHGlobal(lpbScanData);
 
-			return this.m_LastError;
+			return res;
 		}
 		
 		/// <summary>
@@ -386,19 +393,20 @@ namespace com.mivolix.barcode.decoder.driver
 			int iImageSize	= imgFiByte.Length;
 			// The decoded text can hold at most 1024 characters.
 			System.Text.StringBuilder pszResult		= new System.Text.StringBuilder(1024);
+			ErrorCode res;
 
 			// The array is pinned so the garbage collector cannot move it while the native call
 			// reads it.
 			fixed(byte *pbBuf = imgFiByte)
 			{
 				IntPtr ipImage =  new System.IntPtr(pbBuf);
-			this.updateLastError(LibWrapper.EpScnBdGetBarcodeMemory(m_iHandle, ipImage, iImageSize, pszResult));
+			res = this.updateLastError(LibWrapper.EpScnBdGetBarcodeMemory(m_iHandle, ipImage, iImageSize, pszResult));
 			}
 			
 			lpszResult = pszResult.ToString();
 			
-			// Returns LastError, so on success this can still report an earlier failure.
-			return m_LastError;
+			// Returns the decoder's own result; LastError still keeps any earlier failure.
+			return res;
 		}
 	}
 }
