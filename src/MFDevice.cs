@@ -314,8 +314,12 @@ namespace com.mivolix.barcode.decoder.driver
 			byte[]      imgFiByte = null;
 
 			ErrorCode res = LibWrapper.EpScnBdGetImageF(m_iHandle, dwTransactionNumber, out lpbScanData, out lpdwScanSize);
-			// The status is recorded, but the copy below runs whatever the result was.
-			this.updateLastError(res);
+			// On a failure there is no buffer to copy or free, so Image is null.
+			if (this.updateLastError(res) != ErrorCode.SUCCESS)
+			{
+				Image = null;
+				return res;
+			}
 
 			// A size of zero gives an empty array, which Image.FromStream rejects, so Image ends up
 			// null.
@@ -356,7 +360,11 @@ namespace com.mivolix.barcode.decoder.driver
 			byte[]      imgFiByte = null;
 
 			ErrorCode res = LibWrapper.EpScnBdGetImageB(m_iHandle, dwTransactionNumber, out lpbScanData, out lpdwScanSize);
-			this.updateLastError(res);
+			if (this.updateLastError(res) != ErrorCode.SUCCESS)
+			{
+				Image = null;
+				return res;
+			}
 
 			// Same size and copy rules as the front image: zero bytes yields a null Image.
 			imgFiByte = new byte[lpdwScanSize];

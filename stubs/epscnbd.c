@@ -245,13 +245,12 @@ int EpScnBdScanContinuos(int handle)
 	return result;
 }
 
-/* Hands out a malloc'd copy of a kept image; with none, a 1-byte block and size 0, so that the
- * caller's copy and free still take the pointer. */
+/* Hands out a malloc'd copy of a kept image; with none, no buffer and size 0. */
 static int getImage(int handle, int transaction, int back, unsigned char **data, unsigned int *size)
 {
 	Device *device = find(handle);
 	Image *image = NULL;
-	*data = malloc(1);
+	*data = NULL;
 	*size = 0;
 	if (device == NULL)
 		return ERR_HANDLE;
@@ -259,7 +258,7 @@ static int getImage(int handle, int transaction, int back, unsigned char **data,
 		image = back ? &device->sheets[transaction - 1].back : &device->sheets[transaction - 1].front;
 	if (image == NULL || image->bytes == NULL)
 		return ERR_NO_IMAGE;
-	*data = realloc(*data, image->size > 0 ? image->size : 1);
+	*data = malloc(image->size > 0 ? image->size : 1);
 	memcpy(*data, image->bytes, image->size);
 	*size = image->size;
 	return SUCCESS;
