@@ -436,8 +436,8 @@ namespace com.mivolix.barcode.decoder.driver
 		/// </summary>
 		MF_PRINT_FONT_W1_H1		= 0x11,	//! 文字サイズ（横１×縦１）
 		MF_PRINT_FONT_W1_H2		= 0x12,	//! 文字サイズ（横１×縦２）
-		MF_PRINT_FONT_W2_H1		= ((int)'!'),	//! 文字サイズ（横２×縦１）
-		MF_PRINT_FONT_W2_H2		= ((int)'\"')	//! 文字サイズ（横２×縦２）
+		MF_PRINT_FONT_W2_H1		= '!',	//! 文字サイズ（横２×縦１）
+		MF_PRINT_FONT_W2_H2		= '"'	//! 文字サイズ（横２×縦２）
 	}
 
 	/// <summary>
@@ -563,9 +563,9 @@ namespace com.mivolix.barcode.decoder.driver
 		/// <summary>
 		/// Character codes: '"' is 0x22, '$' is 0x24 and '(' is 0x28.
 		/// </summary>
-		MF_EJECT_MAIN_POCKET	= ((int)'\"'),	//! 排出ポケット＝メインポケット
-		MF_EJECT_SUB_POCKET	= ((int)'$'),	//! 排出ポケット＝分別ポケット
-		MF_EJECT_NOEJECT		= ((int)'('),	//! 排出＝途中排出のみ
+		MF_EJECT_MAIN_POCKET	= '"',	//! 排出ポケット＝メインポケット
+		MF_EJECT_SUB_POCKET	= '$',	//! 排出ポケット＝分別ポケット
+		MF_EJECT_NOEJECT		= '(',	//! 排出＝途中排出のみ
 	}
 
 	/// <summary>
@@ -771,25 +771,25 @@ namespace com.mivolix.barcode.decoder.driver
 	public enum Symbol
 	{
 		//EAN&UPC＝１位置もどし（数字キー止り）任意
-		CODE_UPCA			= ((int)'e'),	//! UPC-A
-		CODE_UPCE			= ((int)'f'),	//! UPC-E
-		CODE_EAN8			= ((int)'g'),	//! EAN-8
-		CODE_EAN13			= ((int)'h'),	//! EAN-13
+		CODE_UPCA			= 'e',	//! UPC-A
+		CODE_UPCE			= 'f',	//! UPC-E
+		CODE_EAN8			= 'g',	//! EAN-8
+		CODE_EAN13			= 'h',	//! EAN-13
 
 		//ITF＝シンボル指定（'I') NULL終端(0x00)なし9文字以上偶数桁　任意	調歩同期モード及びBluetooth使用時には送信できない
-		CODE_ITF			= ((int)'j'),	//! ITF
+		CODE_ITF			= 'j',	//! ITF
 
 		//CODABAR＝シンボル指定（'F') NULL終端(0x00)なし2文字以上　任意	調歩同期モード及びBluetooth使用時には送信できない
-		CODE_CODABAR		= ((int)'k'),	//! Codabar
+		CODE_CODABAR		= 'k',	//! Codabar
 
 		//CODE39＝シンボル指定（'E') NULL終端(0x00)なし[拡張コード時3文字以上]　任意	調歩同期モード及びBluetooth使用時には送信できない
-		CODE_CODE39			= ((int)'l'),	//! CODE39
+		CODE_CODE39			= 'l',	//! CODE39
 
 		//CODE93＝シンボル指定（'H') NULL終端(0x00)なし1文字以上　任意	調歩同期モード及びBluetooth使用時には送信できない
-		CODE_CODE93			= ((int)'m'),	//! CODE93
+		CODE_CODE93			= 'm',	//! CODE93
 
 		//CODE128＝シンボル指定（'i') NULL終端(0x00)なし[拡張コード時3文字以上]　任意	調歩同期モード及びBluetooth使用時には送信できない
-		CODE_CODE128		= ((int)'n')	//! CODE128
+		CODE_CODE128		= 'n'	//! CODE128
 	}
 
 	/// <summary>
