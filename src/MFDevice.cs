@@ -116,7 +116,7 @@ namespace com.mivolix.barcode.decoder.driver
 		private static bool InvalidUShort(int val)
 		{
 			// True when the value falls outside 0 to 65535, for example 70000 or -1.
-			return val < 0 || val > 65535;
+			return val < 0 || val > ushort.MaxValue;
 		}
 
 		/// <summary>
@@ -140,7 +140,7 @@ namespace com.mivolix.barcode.decoder.driver
 		private static bool InvalidByte(int val)
 		{
 			// True when the value falls outside 0 to 255, for example 256 or -1.
-			return val < 0 || val > 255;
+			return val < 0 || val > byte.MaxValue;
 		}
 
 		/// <summary>
@@ -311,7 +311,6 @@ namespace com.mivolix.barcode.decoder.driver
 			// memory, decode a Bitmap, then free the native buffer.
 			IntPtr		lpbScanData;
 			uint		lpdwScanSize;
-			byte[]      imgFiByte = null;
 
 			ErrorCode res = LibWrapper.EpScnBdGetImageF(m_iHandle, dwTransactionNumber, out lpbScanData, out lpdwScanSize);
 			// On a failure there is no buffer to copy or free, so Image is null.
@@ -323,7 +322,7 @@ namespace com.mivolix.barcode.decoder.driver
 
 			// A size of zero gives an empty array, which Image.FromStream rejects, so Image ends up
 			// null.
-			imgFiByte = new byte[lpdwScanSize];
+			byte[] imgFiByte = new byte[lpdwScanSize];
 			System.Runtime.InteropServices.Marshal.Copy(lpbScanData, imgFiByte, 0, (int)lpdwScanSize);
 			try
 			{
@@ -357,7 +356,6 @@ namespace com.mivolix.barcode.decoder.driver
 		{
 			IntPtr		lpbScanData;
 			uint		lpdwScanSize;
-			byte[]      imgFiByte = null;
 
 			ErrorCode res = LibWrapper.EpScnBdGetImageB(m_iHandle, dwTransactionNumber, out lpbScanData, out lpdwScanSize);
 			if (this.updateLastError(res) != ErrorCode.SUCCESS)
@@ -367,7 +365,7 @@ namespace com.mivolix.barcode.decoder.driver
 			}
 
 			// Same size and copy rules as the front image: zero bytes yields a null Image.
-			imgFiByte = new byte[lpdwScanSize];
+			byte[] imgFiByte = new byte[lpdwScanSize];
 			System.Runtime.InteropServices.Marshal.Copy(lpbScanData, imgFiByte, 0, (int)lpdwScanSize);
 			try
 			{
@@ -398,7 +396,6 @@ namespace com.mivolix.barcode.decoder.driver
 			// are passed to the decoder, not raw pixels.
 			TypeConverter tc = TypeDescriptor.GetConverter(bImage);
 			byte[] imgFiByte = (byte[]) tc.ConvertTo(bImage, typeof(byte[]));
-			int iImageSize	= imgFiByte.Length;
 			// The decoded text can hold at most 1024 characters.
 			System.Text.StringBuilder pszResult		= new System.Text.StringBuilder(1024);
 			ErrorCode res;
@@ -407,8 +404,7 @@ namespace com.mivolix.barcode.decoder.driver
 			// reads it.
 			fixed(byte *pbBuf = imgFiByte)
 			{
-				IntPtr ipImage =  new System.IntPtr(pbBuf);
-			res = this.updateLastError(LibWrapper.EpScnBdGetBarcodeMemory(m_iHandle, ipImage, iImageSize, pszResult));
+				res = this.updateLastError(LibWrapper.EpScnBdGetBarcodeMemory(m_iHandle, new IntPtr(pbBuf), imgFiByte.Length, pszResult));
 			}
 			
 			lpszResult = pszResult.ToString();
